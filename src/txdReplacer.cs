@@ -8,7 +8,7 @@ using System.IO.MemoryMappedFiles;
 
 public class Airsupport : Script
 {
-    private Ped player = Game.Player.Character;
+    private Ped player => Game.Player.Character;
     public Airsupport()
     {
         Tick += onTick;

@@ -13,8 +13,8 @@ namespace GTA
 
         static void Main(string[] args)
         {
-            Game.Player.Character.Position = new Vector3(float.Parse(args[1]), float.Parse(args[2]), float.Parse(args[3]));
             Script script = new Airsupport();
+            Game.Player.Character = new Ped { Position = new Vector3(float.Parse(args[1]), float.Parse(args[2]), float.Parse(args[3])) };
             script.KeyUp(script, new KeyEventArgs((Keys)Enum.Parse(typeof(Keys), args[0])));
         }
     }
