@@ -37,10 +37,7 @@ public class Airsupport : Script
 
         if (e.KeyCode == Keys.Delete)
         {
-            Model model = Function.Call<int>(Hash.GET_HASH_KEY, new InputArgument[1]
-                    {
-                (InputArgument) "VEHICLE_WEAPON_PLANE_ROCKET"
-                    });
+            Model model = Function.Call<int>(Hash.GET_HASH_KEY, "VEHICLE_WEAPON_PLANE_ROCKET");
 
             new System.Media.SoundPlayer(AirSupport.Resource1.inbound).Play();
             World.ShootBullet(player.Position + new Vector3(0f, 0f, 50f), player.Position + (player.ForwardVector * 50f), Game.Player.Character, model, 10, 90.0F);
